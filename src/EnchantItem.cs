@@ -91,7 +91,7 @@ public class EnchantItem: MonoBehaviour
             return;
         }
 
-        if (vo.state == FROGE_STATE.NONE)
+        if (vo.state == FROGE_STATE.Idel)
         {
             ResItem();
         }
@@ -169,7 +169,7 @@ public class EnchantItem: MonoBehaviour
         {
             EnchantModel.Instance.GetEnchantEquip(vo);
         }
-        else if (vo != null && vo.state == FROGE_STATE.NONE)
+        else if (vo != null && vo.state == FROGE_STATE.Idel)
         {
             // The equipment check also writes to the system message channel; the potion check only
             // shows the popup.
@@ -195,7 +195,7 @@ public class EnchantItem: MonoBehaviour
     /// </summary>
     public void OnClick(int type)
     {
-        if (vo.state == FROGE_STATE.NONE)
+        if (vo.state == FROGE_STATE.Idel)
         {
             if (type == 1)
             {
@@ -218,7 +218,7 @@ public class EnchantItem: MonoBehaviour
     {
         // Only goods whose type is at or below Account count as equipment; anything else is
         // ignored without feedback.
-        if (vo.basicData.type <= GoodsType.Account)
+        if (vo.basicData.type <= GOODS_TYPE.Account)
         {
             // Rejects picks that are no longer in the bag, such as items already placed in another
             // slot.

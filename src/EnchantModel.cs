@@ -256,7 +256,7 @@ public class EnchantModel : Singleton<EnchantModel>
     #region 洗炼
 
     /// <summary>
-    /// Only the enchantment list is cleared, and Calculate is not called here.
+    /// Clears the enchantment list and recalculates the item without it.
     /// </summary>
     public bool Recast(GoodsVo vo) {
         if(vo!=null&&vo.enchatList.Count>0 &&
@@ -265,6 +265,7 @@ public class EnchantModel : Singleton<EnchantModel>
         {
             BagModel.Instance.materialBag.DecMaterial(RESET_ID,1);
             vo.enchatList=new List<Enchant>();
+            vo.Calculate();
             MessageModel.Show("重置成功，装备附魔属性已清除。");
             return true;
         }
@@ -293,6 +294,6 @@ public class EnchantVo {
 
         //检查消除
         if(state==FROGE_STATE.Working && endTime<=TimerModel.NowTime())
-            state=FROGE_STATE.Finish;
+            EnchantModel.Instance.EndEnchant(this);
     }
 }

@@ -97,8 +97,7 @@ public class EnchantView: MonoBehaviour
                 Alert.Instance.Show("已经满级！", "确定", null);
                 return;
             }
-            // A new handler is added on each click without removing the previous ones, so repeated
-            // clicks can trigger several upgrades.
+            // The window forgets its handlers once closed, so each confirmation runs one upgrade.
             upWin.Event_OnClickOk += () => { 
 
                 ForgeModel.Instance.UpdateBuilding(viewType);

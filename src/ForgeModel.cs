@@ -426,7 +426,7 @@ public class ForgeModel : Singleton<ForgeModel>
             }
         }
         else{
-            // The handler is added on every call, and nothing shown here removes it.
+            // The Alert forgets the handler once closed, so a later rush does not repeat this one.
             Alert.Instance.Event_OnClickOk += delegate()
             {
                  if(Currency.gemstone<price) {

@@ -71,7 +71,7 @@ public class IdentifyItem: MonoBehaviour
             return;
         }
 
-        if (vo.state == FROGE_STATE.NONE)
+        if (vo.state == FROGE_STATE.Idel)
         {
             ResItem();
         }

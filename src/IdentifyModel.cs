@@ -305,6 +305,6 @@ public class IdentifyVo {
 
         //检查消除
         if(state==FROGE_STATE.Working && endTime<=TimerModel.NowTime())
-            state=FROGE_STATE.Finish;
+            IdentifyModel.Instance.EndIdentify(this);
     }
 }

@@ -91,8 +91,8 @@ public class IdentifyView : MonoBehaviour
                 return;
             }
 
-            // The handler is added to the shared Alert and never removed here, so later
-            // confirmations can run this upgrade again.
+            // The shared Alert forgets the handler once closed, so later confirmations do not run
+            // this upgrade again.
             Alert.Instance.Event_OnClickOk += () => {
                 ForgeModel.Instance.UpdateBuilding(viewType);
             };

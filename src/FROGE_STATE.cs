@@ -1,0 +1,9 @@
+/// <summary>
+/// State of an enchant or identify slot.
+/// </summary>
+public enum FROGE_STATE
+{
+    Idel,
+    Working,
+    Finish
+}

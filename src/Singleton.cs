@@ -1,0 +1,14 @@
+/// <summary>
+/// One lazily created instance per model or table class.
+/// </summary>
+public class Singleton<T> where T : new()
+{
+    private static T instance;
+    public static T Instance {
+        get {
+            if(instance==null)
+                instance=new T();
+            return instance;
+        }
+    }
+}
