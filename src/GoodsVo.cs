@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using UnityEngine;
 
 /// <summary>
 /// One piece of equipment: its base data from Data_Goods, what identifying, strengthening and
@@ -60,9 +61,9 @@ public class GoodsVo {
             add[e.type]+=e.value;
         }
         GoodsBasic b=basicData;
-        atk=(int)(b.atk*(rate+add[Enchant.ATK]));
-        def=(int)(b.def*(rate+add[Enchant.DEF]));
-        hp=(int)(b.hp*(rate+add[Enchant.HP]));
+        atk=Mathf.RoundToInt(b.atk*(rate+add[Enchant.ATK]));
+        def=Mathf.RoundToInt(b.def*(rate+add[Enchant.DEF]));
+        hp=Mathf.RoundToInt(b.hp*(rate+add[Enchant.HP]));
         crit=add[Enchant.CRIT];
     }
     public void SetStren(int lv) {

@@ -25,6 +25,11 @@ namespace UnityEngine
         {
             return (int)Math.Ceiling(f);
         }
+
+        public static int RoundToInt(float f)
+        {
+            return (int)Math.Round(f);
+        }
     }
 
     public static class Random
