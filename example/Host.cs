@@ -2,6 +2,7 @@
 // the scene file), runs frames, prints the text on screen and quits.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -25,10 +26,14 @@ public static class Host
         new GameObject("StrenItem").AddComponent<StrenItem>();
     }
 
+    /// <summary>Frames at the pace of the wall clock, as the engine runs them.</summary>
     public static void Run(float seconds)
     {
         for (int i = 0; i < (int)Math.Round(seconds / FRAME); i++)
+        {
             Engine.Frame(FRAME);
+            Thread.Sleep((int)(FRAME * 1000));
+        }
     }
 
     /// <summary>Every active Text that shows something, a line each, after the path of its object.</summary>

@@ -30,7 +30,6 @@ public static class World
         Currency.gold = Currency.gemstone = Currency.prestige = 0;
         GameSetting.GemstoneNoTip = false;
         Host.BuildScene();
-        Engine.Frame(Host.FRAME);
     }
 
     public static T Find<T>() where T : Component
