@@ -1267,7 +1267,7 @@ public class Data_Skill : Singleton<Data_Skill> {
 			vo.trigger= 0;
 			vo.buffid= 0;
 			vo. po_matk= 0.1f;
-			vo.crit_hurt= 0.5f;
+			vo.crit_hurt= 1.5f;
 			
 			data[idx++] = vo;
 		}
@@ -2577,7 +2577,7 @@ public class Data_Skill : Singleton<Data_Skill> {
 			vo.damageType= DAMAGE_TYPE.o;
 			vo.targetType= TARGET_TYPE.self;
 			
-			vo. hp_po_crithurt= 2f;
+			vo. hp_po_crithurt= 3f;
 			vo. hp_po_crit= 0.3f;
 
 			data[idx++] = vo;

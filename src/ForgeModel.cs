@@ -207,7 +207,7 @@ public class ForgeModel : Singleton<ForgeModel>
         }
         // If b is null this line throws.
         if(b.lev>1)
-            MessageModel.Show("升级失败，缺少升级材料！");
+            MessageModel.Show(b.nextLvData==null?"已经满级！":"升级失败，金币或材料不足！");
         return false;
     }
     public void UpLvBuilding(BuildingVo vo,int addLv) {

@@ -100,12 +100,6 @@ public class GiftModel : Singleton<GiftModel>
     {
         if (vo != null && !Check(vo.id))
         {
-            // Every new server pack grants this fixed bonus on top of its own values, e.g.
-            // gemstone 5 gives 15 gems.
-            Currency.AddGemstone(10);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201101, 10);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201301, 10);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201501, 10);
             string msg = "领取礼包";
             if (vo.gold > 0)
             {

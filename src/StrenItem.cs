@@ -30,6 +30,7 @@ public class StrenItem : MonoBehaviour
 
     void OnEnable()
     {
+        BagModel.Instance.Event_DataChange -= DataChange;
         BagModel.Instance.Event_DataChange += DataChange;
         UpdateView();
     }

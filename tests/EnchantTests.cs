@@ -146,6 +146,8 @@ public class EnchantTests
         Currency.gold = 1300;
         BagModel.Instance.materialBag.AddMaterial(POTION, 5);
         view.OnClickUpLevel();
+        view.upWin.OnClickCancel();
+        view.OnClickUpLevel();
         Assert.Equal("升级需要 | 金币 300", view.upWin.costTxt.text.Replace("\n", " | "));
         view.upWin.OnClickOk();
         Assert.Equal("附魔台Lv.2", view.titleText.text);

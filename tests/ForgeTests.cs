@@ -164,7 +164,7 @@ public class ForgeTests
         Assert.Equal(30, World.Count(201101));
 
         Assert.False(Forge.UpdateBuilding(BUILDING_TYPE.weapon));
-        Assert.Equal("升级失败，缺少升级材料！", World.Tip());
+        Assert.Equal("升级失败，金币或材料不足！", World.Tip());
         Assert.Equal(2, Forge.BuildingLv(BUILDING_TYPE.weapon));
         Assert.Equal(30, World.Count(201101));
     }

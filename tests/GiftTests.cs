@@ -38,13 +38,13 @@ public class GiftTests
         Assert.True(Server.Instance.CheckServ());
         Assert.Equal(600, Currency.gold);
         Assert.Equal(5, Currency.prestige);
-        Assert.Equal(20 + 10 + 10 + 5, Currency.gemstone);
-        Assert.Equal(40, World.Count(201101));
+        Assert.Equal(20 + 5, Currency.gemstone);
+        Assert.Equal(20, World.Count(201101));
         Assert.Equal("领取礼包\n钻石+5", Alert.Instance.msgTxt.text);
         Assert.Equal(new List<int> { 1, 7, 8 }, GiftModel.Instance.list);
 
         GiftModel.Instance.Gift();
         Assert.Equal(600, Currency.gold);
-        Assert.Equal(45, Currency.gemstone);
+        Assert.Equal(25, Currency.gemstone);
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class TableTests
@@ -16,6 +17,7 @@ public class TableTests
         Assert.Equal(1, Data_Skill.Instance.Basic().id);
         Assert.Null(Data_Skill.Instance.Get(9999));
         Assert.Null(Data_Skill.Instance.Get(0));
+        Assert.Equal(new[] { 1f, 1.5f, 2f }, new[] { 2110, 2210, 2310 }.Select(id => Data_Skill.Instance.Get(id).crit_hurt));
     }
 
     [Fact]
