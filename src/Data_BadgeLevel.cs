@@ -23,7 +23,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
     {
         data = new BadgeLevel[300];
         int num = 0;
-        BadgeLevel badgeLevel = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 1,
@@ -31,8 +31,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 0
         };
-        data[num++] = badgeLevel;
-        BadgeLevel badgeLevel2 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 2,
@@ -40,8 +39,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2
         };
-        data[num++] = badgeLevel2;
-        BadgeLevel badgeLevel3 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 3,
@@ -49,8 +47,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4
         };
-        data[num++] = badgeLevel3;
-        BadgeLevel badgeLevel4 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 4,
@@ -58,8 +55,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6
         };
-        data[num++] = badgeLevel4;
-        BadgeLevel badgeLevel5 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 5,
@@ -67,8 +63,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8
         };
-        data[num++] = badgeLevel5;
-        BadgeLevel badgeLevel6 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 6,
@@ -76,8 +71,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 10
         };
-        data[num++] = badgeLevel6;
-        BadgeLevel badgeLevel7 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 7,
@@ -85,8 +79,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12
         };
-        data[num++] = badgeLevel7;
-        BadgeLevel badgeLevel8 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 8,
@@ -94,8 +87,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 14
         };
-        data[num++] = badgeLevel8;
-        BadgeLevel badgeLevel9 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 9,
@@ -103,8 +95,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 16
         };
-        data[num++] = badgeLevel9;
-        BadgeLevel badgeLevel10 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 10,
@@ -112,8 +103,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 18
         };
-        data[num++] = badgeLevel10;
-        BadgeLevel badgeLevel11 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 11,
@@ -121,8 +111,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 20
         };
-        data[num++] = badgeLevel11;
-        BadgeLevel badgeLevel12 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 12,
@@ -130,8 +119,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 30
         };
-        data[num++] = badgeLevel12;
-        BadgeLevel badgeLevel13 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 13,
@@ -139,8 +127,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 40
         };
-        data[num++] = badgeLevel13;
-        BadgeLevel badgeLevel14 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 14,
@@ -148,8 +135,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 50
         };
-        data[num++] = badgeLevel14;
-        BadgeLevel badgeLevel15 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 15,
@@ -157,8 +143,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 60
         };
-        data[num++] = badgeLevel15;
-        BadgeLevel badgeLevel16 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 16,
@@ -166,8 +151,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 70
         };
-        data[num++] = badgeLevel16;
-        BadgeLevel badgeLevel17 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 17,
@@ -175,8 +159,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 80
         };
-        data[num++] = badgeLevel17;
-        BadgeLevel badgeLevel18 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 18,
@@ -184,8 +167,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 90
         };
-        data[num++] = badgeLevel18;
-        BadgeLevel badgeLevel19 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 19,
@@ -193,8 +175,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 100
         };
-        data[num++] = badgeLevel19;
-        BadgeLevel badgeLevel20 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 20,
@@ -202,8 +183,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 110
         };
-        data[num++] = badgeLevel20;
-        BadgeLevel badgeLevel21 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 21,
@@ -211,8 +191,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 120
         };
-        data[num++] = badgeLevel21;
-        BadgeLevel badgeLevel22 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 22,
@@ -220,8 +199,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 140
         };
-        data[num++] = badgeLevel22;
-        BadgeLevel badgeLevel23 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 23,
@@ -229,8 +207,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 160
         };
-        data[num++] = badgeLevel23;
-        BadgeLevel badgeLevel24 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 24,
@@ -238,8 +215,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 180
         };
-        data[num++] = badgeLevel24;
-        BadgeLevel badgeLevel25 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 25,
@@ -247,8 +223,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 200
         };
-        data[num++] = badgeLevel25;
-        BadgeLevel badgeLevel26 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 26,
@@ -256,8 +231,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 220
         };
-        data[num++] = badgeLevel26;
-        BadgeLevel badgeLevel27 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 27,
@@ -265,8 +239,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 240
         };
-        data[num++] = badgeLevel27;
-        BadgeLevel badgeLevel28 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 28,
@@ -274,8 +247,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 260
         };
-        data[num++] = badgeLevel28;
-        BadgeLevel badgeLevel29 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 29,
@@ -283,8 +255,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 280
         };
-        data[num++] = badgeLevel29;
-        BadgeLevel badgeLevel30 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 30,
@@ -292,8 +263,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 300
         };
-        data[num++] = badgeLevel30;
-        BadgeLevel badgeLevel31 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 31,
@@ -301,8 +271,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 320
         };
-        data[num++] = badgeLevel31;
-        BadgeLevel badgeLevel32 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 32,
@@ -310,8 +279,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 360
         };
-        data[num++] = badgeLevel32;
-        BadgeLevel badgeLevel33 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 33,
@@ -319,8 +287,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 400
         };
-        data[num++] = badgeLevel33;
-        BadgeLevel badgeLevel34 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 34,
@@ -328,8 +295,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 440
         };
-        data[num++] = badgeLevel34;
-        BadgeLevel badgeLevel35 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 35,
@@ -337,8 +303,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 480
         };
-        data[num++] = badgeLevel35;
-        BadgeLevel badgeLevel36 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 36,
@@ -346,8 +311,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 520
         };
-        data[num++] = badgeLevel36;
-        BadgeLevel badgeLevel37 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 37,
@@ -355,8 +319,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 560
         };
-        data[num++] = badgeLevel37;
-        BadgeLevel badgeLevel38 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 38,
@@ -364,8 +327,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 600
         };
-        data[num++] = badgeLevel38;
-        BadgeLevel badgeLevel39 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 39,
@@ -373,8 +335,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 640
         };
-        data[num++] = badgeLevel39;
-        BadgeLevel badgeLevel40 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 40,
@@ -382,8 +343,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 680
         };
-        data[num++] = badgeLevel40;
-        BadgeLevel badgeLevel41 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 41,
@@ -391,8 +351,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 720
         };
-        data[num++] = badgeLevel41;
-        BadgeLevel badgeLevel42 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 42,
@@ -400,8 +359,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 800
         };
-        data[num++] = badgeLevel42;
-        BadgeLevel badgeLevel43 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 43,
@@ -409,8 +367,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 880
         };
-        data[num++] = badgeLevel43;
-        BadgeLevel badgeLevel44 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 44,
@@ -418,8 +375,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 960
         };
-        data[num++] = badgeLevel44;
-        BadgeLevel badgeLevel45 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 45,
@@ -427,8 +383,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1040
         };
-        data[num++] = badgeLevel45;
-        BadgeLevel badgeLevel46 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 46,
@@ -436,8 +391,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1120
         };
-        data[num++] = badgeLevel46;
-        BadgeLevel badgeLevel47 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 47,
@@ -445,8 +399,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1200
         };
-        data[num++] = badgeLevel47;
-        BadgeLevel badgeLevel48 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 48,
@@ -454,8 +407,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1280
         };
-        data[num++] = badgeLevel48;
-        BadgeLevel badgeLevel49 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 49,
@@ -463,8 +415,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1360
         };
-        data[num++] = badgeLevel49;
-        BadgeLevel badgeLevel50 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 50,
@@ -472,8 +423,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1440
         };
-        data[num++] = badgeLevel50;
-        BadgeLevel badgeLevel51 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 51,
@@ -481,8 +431,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1520
         };
-        data[num++] = badgeLevel51;
-        BadgeLevel badgeLevel52 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 52,
@@ -490,8 +439,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1600
         };
-        data[num++] = badgeLevel52;
-        BadgeLevel badgeLevel53 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 53,
@@ -499,8 +447,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1700
         };
-        data[num++] = badgeLevel53;
-        BadgeLevel badgeLevel54 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 54,
@@ -508,8 +455,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1800
         };
-        data[num++] = badgeLevel54;
-        BadgeLevel badgeLevel55 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 55,
@@ -517,8 +463,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1900
         };
-        data[num++] = badgeLevel55;
-        BadgeLevel badgeLevel56 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 56,
@@ -526,8 +471,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2000
         };
-        data[num++] = badgeLevel56;
-        BadgeLevel badgeLevel57 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 57,
@@ -535,8 +479,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2100
         };
-        data[num++] = badgeLevel57;
-        BadgeLevel badgeLevel58 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 58,
@@ -544,8 +487,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2200
         };
-        data[num++] = badgeLevel58;
-        BadgeLevel badgeLevel59 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 59,
@@ -553,8 +495,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2300
         };
-        data[num++] = badgeLevel59;
-        BadgeLevel badgeLevel60 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 60,
@@ -562,8 +503,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2400
         };
-        data[num++] = badgeLevel60;
-        BadgeLevel badgeLevel61 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 61,
@@ -571,8 +511,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2500
         };
-        data[num++] = badgeLevel61;
-        BadgeLevel badgeLevel62 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 62,
@@ -580,8 +519,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2600
         };
-        data[num++] = badgeLevel62;
-        BadgeLevel badgeLevel63 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 63,
@@ -589,8 +527,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2700
         };
-        data[num++] = badgeLevel63;
-        BadgeLevel badgeLevel64 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 64,
@@ -598,8 +535,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2800
         };
-        data[num++] = badgeLevel64;
-        BadgeLevel badgeLevel65 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 65,
@@ -607,8 +543,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2900
         };
-        data[num++] = badgeLevel65;
-        BadgeLevel badgeLevel66 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 66,
@@ -616,8 +551,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3000
         };
-        data[num++] = badgeLevel66;
-        BadgeLevel badgeLevel67 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 67,
@@ -625,8 +559,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3100
         };
-        data[num++] = badgeLevel67;
-        BadgeLevel badgeLevel68 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 68,
@@ -634,8 +567,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3200
         };
-        data[num++] = badgeLevel68;
-        BadgeLevel badgeLevel69 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 69,
@@ -643,8 +575,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3300
         };
-        data[num++] = badgeLevel69;
-        BadgeLevel badgeLevel70 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 70,
@@ -652,8 +583,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3400
         };
-        data[num++] = badgeLevel70;
-        BadgeLevel badgeLevel71 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 71,
@@ -661,8 +591,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3500
         };
-        data[num++] = badgeLevel71;
-        BadgeLevel badgeLevel72 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 72,
@@ -670,8 +599,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3600
         };
-        data[num++] = badgeLevel72;
-        BadgeLevel badgeLevel73 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 73,
@@ -679,8 +607,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3700
         };
-        data[num++] = badgeLevel73;
-        BadgeLevel badgeLevel74 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 74,
@@ -688,8 +615,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3800
         };
-        data[num++] = badgeLevel74;
-        BadgeLevel badgeLevel75 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 75,
@@ -697,8 +623,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3900
         };
-        data[num++] = badgeLevel75;
-        BadgeLevel badgeLevel76 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 76,
@@ -706,8 +631,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4000
         };
-        data[num++] = badgeLevel76;
-        BadgeLevel badgeLevel77 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 77,
@@ -715,8 +639,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4100
         };
-        data[num++] = badgeLevel77;
-        BadgeLevel badgeLevel78 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 78,
@@ -724,8 +647,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4200
         };
-        data[num++] = badgeLevel78;
-        BadgeLevel badgeLevel79 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 79,
@@ -733,8 +655,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4300
         };
-        data[num++] = badgeLevel79;
-        BadgeLevel badgeLevel80 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 1,
             level = 80,
@@ -742,8 +663,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4400
         };
-        data[num++] = badgeLevel80;
-        BadgeLevel badgeLevel81 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 1,
@@ -751,8 +671,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 0
         };
-        data[num++] = badgeLevel81;
-        BadgeLevel badgeLevel82 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 2,
@@ -760,8 +679,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4
         };
-        data[num++] = badgeLevel82;
-        BadgeLevel badgeLevel83 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 3,
@@ -769,8 +687,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8
         };
-        data[num++] = badgeLevel83;
-        BadgeLevel badgeLevel84 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 4,
@@ -778,8 +695,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12
         };
-        data[num++] = badgeLevel84;
-        BadgeLevel badgeLevel85 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 5,
@@ -787,8 +703,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 16
         };
-        data[num++] = badgeLevel85;
-        BadgeLevel badgeLevel86 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 6,
@@ -796,8 +711,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 20
         };
-        data[num++] = badgeLevel86;
-        BadgeLevel badgeLevel87 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 7,
@@ -805,8 +719,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 24
         };
-        data[num++] = badgeLevel87;
-        BadgeLevel badgeLevel88 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 8,
@@ -814,8 +727,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 28
         };
-        data[num++] = badgeLevel88;
-        BadgeLevel badgeLevel89 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 9,
@@ -823,8 +735,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 32
         };
-        data[num++] = badgeLevel89;
-        BadgeLevel badgeLevel90 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 10,
@@ -832,8 +743,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 36
         };
-        data[num++] = badgeLevel90;
-        BadgeLevel badgeLevel91 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 11,
@@ -841,8 +751,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 40
         };
-        data[num++] = badgeLevel91;
-        BadgeLevel badgeLevel92 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 12,
@@ -850,8 +759,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 60
         };
-        data[num++] = badgeLevel92;
-        BadgeLevel badgeLevel93 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 13,
@@ -859,8 +767,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 80
         };
-        data[num++] = badgeLevel93;
-        BadgeLevel badgeLevel94 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 14,
@@ -868,8 +775,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 100
         };
-        data[num++] = badgeLevel94;
-        BadgeLevel badgeLevel95 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 15,
@@ -877,8 +783,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 120
         };
-        data[num++] = badgeLevel95;
-        BadgeLevel badgeLevel96 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 16,
@@ -886,8 +791,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 140
         };
-        data[num++] = badgeLevel96;
-        BadgeLevel badgeLevel97 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 17,
@@ -895,8 +799,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 160
         };
-        data[num++] = badgeLevel97;
-        BadgeLevel badgeLevel98 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 18,
@@ -904,8 +807,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 180
         };
-        data[num++] = badgeLevel98;
-        BadgeLevel badgeLevel99 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 19,
@@ -913,8 +815,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 200
         };
-        data[num++] = badgeLevel99;
-        BadgeLevel badgeLevel100 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 20,
@@ -922,8 +823,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 220
         };
-        data[num++] = badgeLevel100;
-        BadgeLevel badgeLevel101 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 21,
@@ -931,8 +831,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 240
         };
-        data[num++] = badgeLevel101;
-        BadgeLevel badgeLevel102 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 22,
@@ -940,8 +839,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 280
         };
-        data[num++] = badgeLevel102;
-        BadgeLevel badgeLevel103 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 23,
@@ -949,8 +847,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 320
         };
-        data[num++] = badgeLevel103;
-        BadgeLevel badgeLevel104 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 24,
@@ -958,8 +855,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 360
         };
-        data[num++] = badgeLevel104;
-        BadgeLevel badgeLevel105 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 25,
@@ -967,8 +863,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 400
         };
-        data[num++] = badgeLevel105;
-        BadgeLevel badgeLevel106 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 26,
@@ -976,8 +871,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 440
         };
-        data[num++] = badgeLevel106;
-        BadgeLevel badgeLevel107 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 27,
@@ -985,8 +879,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 480
         };
-        data[num++] = badgeLevel107;
-        BadgeLevel badgeLevel108 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 28,
@@ -994,8 +887,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 520
         };
-        data[num++] = badgeLevel108;
-        BadgeLevel badgeLevel109 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 29,
@@ -1003,8 +895,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 560
         };
-        data[num++] = badgeLevel109;
-        BadgeLevel badgeLevel110 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 30,
@@ -1012,8 +903,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 600
         };
-        data[num++] = badgeLevel110;
-        BadgeLevel badgeLevel111 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 31,
@@ -1021,8 +911,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 640
         };
-        data[num++] = badgeLevel111;
-        BadgeLevel badgeLevel112 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 32,
@@ -1030,8 +919,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 720
         };
-        data[num++] = badgeLevel112;
-        BadgeLevel badgeLevel113 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 33,
@@ -1039,8 +927,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 800
         };
-        data[num++] = badgeLevel113;
-        BadgeLevel badgeLevel114 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 34,
@@ -1048,8 +935,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 880
         };
-        data[num++] = badgeLevel114;
-        BadgeLevel badgeLevel115 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 35,
@@ -1057,8 +943,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 960
         };
-        data[num++] = badgeLevel115;
-        BadgeLevel badgeLevel116 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 36,
@@ -1066,8 +951,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1040
         };
-        data[num++] = badgeLevel116;
-        BadgeLevel badgeLevel117 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 37,
@@ -1075,8 +959,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1120
         };
-        data[num++] = badgeLevel117;
-        BadgeLevel badgeLevel118 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 38,
@@ -1084,8 +967,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1200
         };
-        data[num++] = badgeLevel118;
-        BadgeLevel badgeLevel119 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 39,
@@ -1093,8 +975,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1280
         };
-        data[num++] = badgeLevel119;
-        BadgeLevel badgeLevel120 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 40,
@@ -1102,8 +983,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1360
         };
-        data[num++] = badgeLevel120;
-        BadgeLevel badgeLevel121 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 41,
@@ -1111,8 +991,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1440
         };
-        data[num++] = badgeLevel121;
-        BadgeLevel badgeLevel122 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 42,
@@ -1120,8 +999,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1600
         };
-        data[num++] = badgeLevel122;
-        BadgeLevel badgeLevel123 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 43,
@@ -1129,8 +1007,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1760
         };
-        data[num++] = badgeLevel123;
-        BadgeLevel badgeLevel124 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 44,
@@ -1138,8 +1015,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1920
         };
-        data[num++] = badgeLevel124;
-        BadgeLevel badgeLevel125 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 45,
@@ -1147,8 +1023,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2080
         };
-        data[num++] = badgeLevel125;
-        BadgeLevel badgeLevel126 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 46,
@@ -1156,8 +1031,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2240
         };
-        data[num++] = badgeLevel126;
-        BadgeLevel badgeLevel127 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 47,
@@ -1165,8 +1039,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2400
         };
-        data[num++] = badgeLevel127;
-        BadgeLevel badgeLevel128 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 48,
@@ -1174,8 +1047,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2560
         };
-        data[num++] = badgeLevel128;
-        BadgeLevel badgeLevel129 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 49,
@@ -1183,8 +1055,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2720
         };
-        data[num++] = badgeLevel129;
-        BadgeLevel badgeLevel130 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 50,
@@ -1192,8 +1063,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2880
         };
-        data[num++] = badgeLevel130;
-        BadgeLevel badgeLevel131 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 51,
@@ -1201,8 +1071,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3040
         };
-        data[num++] = badgeLevel131;
-        BadgeLevel badgeLevel132 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 52,
@@ -1210,8 +1079,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3200
         };
-        data[num++] = badgeLevel132;
-        BadgeLevel badgeLevel133 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 53,
@@ -1219,8 +1087,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3400
         };
-        data[num++] = badgeLevel133;
-        BadgeLevel badgeLevel134 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 54,
@@ -1228,8 +1095,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3600
         };
-        data[num++] = badgeLevel134;
-        BadgeLevel badgeLevel135 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 55,
@@ -1237,8 +1103,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3800
         };
-        data[num++] = badgeLevel135;
-        BadgeLevel badgeLevel136 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 56,
@@ -1246,8 +1111,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4000
         };
-        data[num++] = badgeLevel136;
-        BadgeLevel badgeLevel137 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 57,
@@ -1255,8 +1119,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4200
         };
-        data[num++] = badgeLevel137;
-        BadgeLevel badgeLevel138 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 58,
@@ -1264,8 +1127,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4400
         };
-        data[num++] = badgeLevel138;
-        BadgeLevel badgeLevel139 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 59,
@@ -1273,8 +1135,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4600
         };
-        data[num++] = badgeLevel139;
-        BadgeLevel badgeLevel140 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 60,
@@ -1282,8 +1143,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4800
         };
-        data[num++] = badgeLevel140;
-        BadgeLevel badgeLevel141 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 61,
@@ -1291,8 +1151,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5000
         };
-        data[num++] = badgeLevel141;
-        BadgeLevel badgeLevel142 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 62,
@@ -1300,8 +1159,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5200
         };
-        data[num++] = badgeLevel142;
-        BadgeLevel badgeLevel143 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 63,
@@ -1309,8 +1167,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5400
         };
-        data[num++] = badgeLevel143;
-        BadgeLevel badgeLevel144 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 64,
@@ -1318,8 +1175,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5600
         };
-        data[num++] = badgeLevel144;
-        BadgeLevel badgeLevel145 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 65,
@@ -1327,8 +1183,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5800
         };
-        data[num++] = badgeLevel145;
-        BadgeLevel badgeLevel146 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 66,
@@ -1336,8 +1191,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6000
         };
-        data[num++] = badgeLevel146;
-        BadgeLevel badgeLevel147 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 67,
@@ -1345,8 +1199,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6200
         };
-        data[num++] = badgeLevel147;
-        BadgeLevel badgeLevel148 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 68,
@@ -1354,8 +1207,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6400
         };
-        data[num++] = badgeLevel148;
-        BadgeLevel badgeLevel149 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 69,
@@ -1363,8 +1215,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6600
         };
-        data[num++] = badgeLevel149;
-        BadgeLevel badgeLevel150 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 70,
@@ -1372,8 +1223,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6800
         };
-        data[num++] = badgeLevel150;
-        BadgeLevel badgeLevel151 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 71,
@@ -1381,8 +1231,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7000
         };
-        data[num++] = badgeLevel151;
-        BadgeLevel badgeLevel152 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 72,
@@ -1390,8 +1239,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7200
         };
-        data[num++] = badgeLevel152;
-        BadgeLevel badgeLevel153 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 73,
@@ -1399,8 +1247,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7400
         };
-        data[num++] = badgeLevel153;
-        BadgeLevel badgeLevel154 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 74,
@@ -1408,8 +1255,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7600
         };
-        data[num++] = badgeLevel154;
-        BadgeLevel badgeLevel155 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 75,
@@ -1417,8 +1263,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7800
         };
-        data[num++] = badgeLevel155;
-        BadgeLevel badgeLevel156 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 76,
@@ -1426,8 +1271,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8000
         };
-        data[num++] = badgeLevel156;
-        BadgeLevel badgeLevel157 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 77,
@@ -1435,8 +1279,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8200
         };
-        data[num++] = badgeLevel157;
-        BadgeLevel badgeLevel158 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 78,
@@ -1444,8 +1287,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8400
         };
-        data[num++] = badgeLevel158;
-        BadgeLevel badgeLevel159 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 79,
@@ -1453,8 +1295,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8600
         };
-        data[num++] = badgeLevel159;
-        BadgeLevel badgeLevel160 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 2,
             level = 80,
@@ -1462,8 +1303,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8800
         };
-        data[num++] = badgeLevel160;
-        BadgeLevel badgeLevel161 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 1,
@@ -1471,8 +1311,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 0
         };
-        data[num++] = badgeLevel161;
-        BadgeLevel badgeLevel162 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 2,
@@ -1480,8 +1319,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6
         };
-        data[num++] = badgeLevel162;
-        BadgeLevel badgeLevel163 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 3,
@@ -1489,8 +1327,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12
         };
-        data[num++] = badgeLevel163;
-        BadgeLevel badgeLevel164 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 4,
@@ -1498,8 +1335,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 18
         };
-        data[num++] = badgeLevel164;
-        BadgeLevel badgeLevel165 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 5,
@@ -1507,8 +1343,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 24
         };
-        data[num++] = badgeLevel165;
-        BadgeLevel badgeLevel166 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 6,
@@ -1516,8 +1351,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 30
         };
-        data[num++] = badgeLevel166;
-        BadgeLevel badgeLevel167 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 7,
@@ -1525,8 +1359,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 36
         };
-        data[num++] = badgeLevel167;
-        BadgeLevel badgeLevel168 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 8,
@@ -1534,8 +1367,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 42
         };
-        data[num++] = badgeLevel168;
-        BadgeLevel badgeLevel169 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 9,
@@ -1543,8 +1375,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 48
         };
-        data[num++] = badgeLevel169;
-        BadgeLevel badgeLevel170 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 10,
@@ -1552,8 +1383,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 54
         };
-        data[num++] = badgeLevel170;
-        BadgeLevel badgeLevel171 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 11,
@@ -1561,8 +1391,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 60
         };
-        data[num++] = badgeLevel171;
-        BadgeLevel badgeLevel172 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 12,
@@ -1570,8 +1399,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 90
         };
-        data[num++] = badgeLevel172;
-        BadgeLevel badgeLevel173 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 13,
@@ -1579,8 +1407,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 120
         };
-        data[num++] = badgeLevel173;
-        BadgeLevel badgeLevel174 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 14,
@@ -1588,8 +1415,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 150
         };
-        data[num++] = badgeLevel174;
-        BadgeLevel badgeLevel175 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 15,
@@ -1597,8 +1423,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 180
         };
-        data[num++] = badgeLevel175;
-        BadgeLevel badgeLevel176 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 16,
@@ -1606,8 +1431,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 210
         };
-        data[num++] = badgeLevel176;
-        BadgeLevel badgeLevel177 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 17,
@@ -1615,8 +1439,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 240
         };
-        data[num++] = badgeLevel177;
-        BadgeLevel badgeLevel178 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 18,
@@ -1624,8 +1447,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 270
         };
-        data[num++] = badgeLevel178;
-        BadgeLevel badgeLevel179 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 19,
@@ -1633,8 +1455,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 300
         };
-        data[num++] = badgeLevel179;
-        BadgeLevel badgeLevel180 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 20,
@@ -1642,8 +1463,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 330
         };
-        data[num++] = badgeLevel180;
-        BadgeLevel badgeLevel181 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 21,
@@ -1651,8 +1471,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 360
         };
-        data[num++] = badgeLevel181;
-        BadgeLevel badgeLevel182 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 22,
@@ -1660,8 +1479,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 420
         };
-        data[num++] = badgeLevel182;
-        BadgeLevel badgeLevel183 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 23,
@@ -1669,8 +1487,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 480
         };
-        data[num++] = badgeLevel183;
-        BadgeLevel badgeLevel184 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 24,
@@ -1678,8 +1495,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 540
         };
-        data[num++] = badgeLevel184;
-        BadgeLevel badgeLevel185 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 25,
@@ -1687,8 +1503,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 600
         };
-        data[num++] = badgeLevel185;
-        BadgeLevel badgeLevel186 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 26,
@@ -1696,8 +1511,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 660
         };
-        data[num++] = badgeLevel186;
-        BadgeLevel badgeLevel187 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 27,
@@ -1705,8 +1519,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 720
         };
-        data[num++] = badgeLevel187;
-        BadgeLevel badgeLevel188 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 28,
@@ -1714,8 +1527,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 780
         };
-        data[num++] = badgeLevel188;
-        BadgeLevel badgeLevel189 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 29,
@@ -1723,8 +1535,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 840
         };
-        data[num++] = badgeLevel189;
-        BadgeLevel badgeLevel190 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 30,
@@ -1732,8 +1543,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 900
         };
-        data[num++] = badgeLevel190;
-        BadgeLevel badgeLevel191 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 31,
@@ -1741,8 +1551,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 960
         };
-        data[num++] = badgeLevel191;
-        BadgeLevel badgeLevel192 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 32,
@@ -1750,8 +1559,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1080
         };
-        data[num++] = badgeLevel192;
-        BadgeLevel badgeLevel193 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 33,
@@ -1759,8 +1567,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1200
         };
-        data[num++] = badgeLevel193;
-        BadgeLevel badgeLevel194 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 34,
@@ -1768,8 +1575,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1320
         };
-        data[num++] = badgeLevel194;
-        BadgeLevel badgeLevel195 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 35,
@@ -1777,8 +1583,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1440
         };
-        data[num++] = badgeLevel195;
-        BadgeLevel badgeLevel196 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 36,
@@ -1786,8 +1591,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1560
         };
-        data[num++] = badgeLevel196;
-        BadgeLevel badgeLevel197 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 37,
@@ -1795,8 +1599,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1680
         };
-        data[num++] = badgeLevel197;
-        BadgeLevel badgeLevel198 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 38,
@@ -1804,8 +1607,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1800
         };
-        data[num++] = badgeLevel198;
-        BadgeLevel badgeLevel199 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 39,
@@ -1813,8 +1615,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 1920
         };
-        data[num++] = badgeLevel199;
-        BadgeLevel badgeLevel200 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 40,
@@ -1822,8 +1623,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2040
         };
-        data[num++] = badgeLevel200;
-        BadgeLevel badgeLevel201 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 41,
@@ -1831,8 +1631,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2160
         };
-        data[num++] = badgeLevel201;
-        BadgeLevel badgeLevel202 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 42,
@@ -1840,8 +1639,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2400
         };
-        data[num++] = badgeLevel202;
-        BadgeLevel badgeLevel203 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 43,
@@ -1849,8 +1647,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2640
         };
-        data[num++] = badgeLevel203;
-        BadgeLevel badgeLevel204 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 44,
@@ -1858,8 +1655,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 2880
         };
-        data[num++] = badgeLevel204;
-        BadgeLevel badgeLevel205 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 45,
@@ -1867,8 +1663,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3120
         };
-        data[num++] = badgeLevel205;
-        BadgeLevel badgeLevel206 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 46,
@@ -1876,8 +1671,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3360
         };
-        data[num++] = badgeLevel206;
-        BadgeLevel badgeLevel207 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 47,
@@ -1885,8 +1679,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3600
         };
-        data[num++] = badgeLevel207;
-        BadgeLevel badgeLevel208 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 48,
@@ -1894,8 +1687,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 3840
         };
-        data[num++] = badgeLevel208;
-        BadgeLevel badgeLevel209 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 49,
@@ -1903,8 +1695,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4080
         };
-        data[num++] = badgeLevel209;
-        BadgeLevel badgeLevel210 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 50,
@@ -1912,8 +1703,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4320
         };
-        data[num++] = badgeLevel210;
-        BadgeLevel badgeLevel211 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 51,
@@ -1921,8 +1711,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4560
         };
-        data[num++] = badgeLevel211;
-        BadgeLevel badgeLevel212 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 52,
@@ -1930,8 +1719,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 4800
         };
-        data[num++] = badgeLevel212;
-        BadgeLevel badgeLevel213 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 53,
@@ -1939,8 +1727,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5100
         };
-        data[num++] = badgeLevel213;
-        BadgeLevel badgeLevel214 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 54,
@@ -1948,8 +1735,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5400
         };
-        data[num++] = badgeLevel214;
-        BadgeLevel badgeLevel215 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 55,
@@ -1957,8 +1743,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 5700
         };
-        data[num++] = badgeLevel215;
-        BadgeLevel badgeLevel216 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 56,
@@ -1966,8 +1751,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6000
         };
-        data[num++] = badgeLevel216;
-        BadgeLevel badgeLevel217 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 57,
@@ -1975,8 +1759,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6300
         };
-        data[num++] = badgeLevel217;
-        BadgeLevel badgeLevel218 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 58,
@@ -1984,8 +1767,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6600
         };
-        data[num++] = badgeLevel218;
-        BadgeLevel badgeLevel219 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 59,
@@ -1993,8 +1775,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 6900
         };
-        data[num++] = badgeLevel219;
-        BadgeLevel badgeLevel220 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 60,
@@ -2002,8 +1783,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7200
         };
-        data[num++] = badgeLevel220;
-        BadgeLevel badgeLevel221 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 61,
@@ -2011,8 +1791,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7500
         };
-        data[num++] = badgeLevel221;
-        BadgeLevel badgeLevel222 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 62,
@@ -2020,8 +1799,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 7800
         };
-        data[num++] = badgeLevel222;
-        BadgeLevel badgeLevel223 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 63,
@@ -2029,8 +1807,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8100
         };
-        data[num++] = badgeLevel223;
-        BadgeLevel badgeLevel224 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 64,
@@ -2038,8 +1815,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8400
         };
-        data[num++] = badgeLevel224;
-        BadgeLevel badgeLevel225 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 65,
@@ -2047,8 +1823,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 8700
         };
-        data[num++] = badgeLevel225;
-        BadgeLevel badgeLevel226 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 66,
@@ -2056,8 +1831,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 9000
         };
-        data[num++] = badgeLevel226;
-        BadgeLevel badgeLevel227 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 67,
@@ -2065,8 +1839,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 9300
         };
-        data[num++] = badgeLevel227;
-        BadgeLevel badgeLevel228 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 68,
@@ -2074,8 +1847,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 9600
         };
-        data[num++] = badgeLevel228;
-        BadgeLevel badgeLevel229 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 69,
@@ -2083,8 +1855,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 9900
         };
-        data[num++] = badgeLevel229;
-        BadgeLevel badgeLevel230 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 70,
@@ -2092,8 +1863,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 10200
         };
-        data[num++] = badgeLevel230;
-        BadgeLevel badgeLevel231 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 71,
@@ -2101,8 +1871,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 10500
         };
-        data[num++] = badgeLevel231;
-        BadgeLevel badgeLevel232 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 72,
@@ -2110,8 +1879,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 10800
         };
-        data[num++] = badgeLevel232;
-        BadgeLevel badgeLevel233 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 73,
@@ -2119,8 +1887,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 11100
         };
-        data[num++] = badgeLevel233;
-        BadgeLevel badgeLevel234 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 74,
@@ -2128,8 +1895,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 11400
         };
-        data[num++] = badgeLevel234;
-        BadgeLevel badgeLevel235 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 75,
@@ -2137,8 +1903,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 11700
         };
-        data[num++] = badgeLevel235;
-        BadgeLevel badgeLevel236 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 76,
@@ -2146,8 +1911,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12000
         };
-        data[num++] = badgeLevel236;
-        BadgeLevel badgeLevel237 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 77,
@@ -2155,8 +1919,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12300
         };
-        data[num++] = badgeLevel237;
-        BadgeLevel badgeLevel238 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 78,
@@ -2164,8 +1927,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12600
         };
-        data[num++] = badgeLevel238;
-        BadgeLevel badgeLevel239 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 79,
@@ -2173,8 +1935,7 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 12900
         };
-        data[num++] = badgeLevel239;
-        BadgeLevel badgeLevel240 = new BadgeLevel
+        data[num++] = new BadgeLevel
         {
             quality = 3,
             level = 80,
@@ -2182,6 +1943,5 @@ public class Data_BadgeLevel : Singleton<Data_BadgeLevel>
             stuffid = 401001,
             stuffnum = 13200
         };
-        data[num++] = badgeLevel240;
     }
 }
