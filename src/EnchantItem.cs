@@ -17,10 +17,10 @@ public class EnchantItem: MonoBehaviour
     public Image addStoneBtn;
     public Text stoneName;
 
-    public UnityEngine.GameObject ADButton;
+    public GameObject ADButton;
     public Progress progress;
 
-    public UnityEngine.GameObject btn;
+    public GameObject btn;
     public Text btnTxt;
     public Text timeTxt;
 

@@ -11,7 +11,7 @@ public class EnchantView: MonoBehaviour
 {
     BUILDING_TYPE viewType = BUILDING_TYPE.magic;
 
-    public UnityEngine.GameObject box;
+    public GameObject box;
     public Text titleText;
     public TabGroup tabGroup;
 

@@ -75,9 +75,9 @@ public class ForgeModel : Singleton<ForgeModel>
             // 0.
             if(item==BUILDING_TYPE.order || item==BUILDING_TYPE.magic)
                 lv=1;
-            BuildingVo b=new BuildingVo((BUILDING_TYPE)item,lv);
+            BuildingVo b=new BuildingVo(item,lv);
             building.Add(b);
-            UpdateDataList((BUILDING_TYPE)item);
+            UpdateDataList(item);
         }
     }
 

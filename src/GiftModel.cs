@@ -37,15 +37,15 @@ public class GiftModel : Singleton<GiftModel>
         {
             Currency.AddGold(500);
             Currency.AddGemstone(20);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201101, 20);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201301, 20);
-            Singleton<BagModel>.Instance.materialBag.AddMaterial(201501, 20);
+            BagModel.Instance.materialBag.AddMaterial(201101, 20);
+            BagModel.Instance.materialBag.AddMaterial(201301, 20);
+            BagModel.Instance.materialBag.AddMaterial(201501, 20);
             string msg = "领取新手礼包\n+500金币\n+20钻石\n+20钢铁\n+20小皮革\n+20小珍珠";
             Alert.Instance.Show(msg);
 
 
             list.Add(NewGiftId);
-            Singleton<SaveDataModel>.Instance.SaveNow();
+            SaveDataModel.Instance.SaveNow();
         }
         else
         {
@@ -121,7 +121,7 @@ public class GiftModel : Singleton<GiftModel>
             // Recording the id before saving keeps the claim in the save, and a duplicate id later
             // in the same batch is then skipped by Check.
             list.Add(vo.id);
-            Singleton<SaveDataModel>.Instance.SaveNow();
+            SaveDataModel.Instance.SaveNow();
             // The trailing newline separates summaries joined by the list overload.
             return msg + '\n';
         }
